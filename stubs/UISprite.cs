@@ -1,0 +1,4 @@
+// Stand-in for NGUI's UISprite: a tick that enabled shows or hides.
+public class UISprite : UnityEngine.MonoBehaviour
+{
+}
