@@ -31,7 +31,7 @@ public class TickMove : MonoBehaviour
             for (int i = 0; i < ticks.Length; i++)
             {
                 // Only ticks within 30 degrees of the needle angle stay visible.
-                if (Mathf.Abs(rotationZ - (-20 + 10 * i)) < 30 - 0)
+                if (Mathf.Abs(rotationZ - (-20 + 10 * i)) < 30)
                 {
                     ticks[i].enabled = true;
                 }
@@ -49,7 +49,7 @@ public class TickMove : MonoBehaviour
             m_transform.localRotation = Quaternion.Euler(new Vector3(0, 0, rotationZ));
             for (int i = 0; i < ticks.Length; i++)
             {
-                if (Mathf.Abs(rotationZ - (-80 + 10 * i)) < 30 - 0)
+                if (Mathf.Abs(rotationZ - (-80 + 10 * i)) < 30)
                 {
                     ticks[i].enabled = true;
                 }
